@@ -570,7 +570,7 @@ namespace Siemens.Simit.Generated
                 stauposition = 45;
             }
             else {
-                stauposition = 0;
+                stauposition = ((int)(-conveyorLength));
             }
             if ((*z_obj_p > conveyorLength)) {
                 for (e = 1; (e < MaxObjects); e = (e + 1)) {
