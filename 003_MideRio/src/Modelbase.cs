@@ -693,10 +693,10 @@ namespace Siemens.Simit.Generated
         private unsafe void a_02hipv_1vh4yx5gBLOCK20(int _cid, double* IN__in_offs, bool STOPP)
         {
             if ((STOPP == true)) {
-                *IN__in_offs = (0 - 100);
+                *IN__in_offs = 0;
             }
             else {
-                *IN__in_offs = 0;
+                *IN__in_offs = (0 - 100);
             }
         }
         
