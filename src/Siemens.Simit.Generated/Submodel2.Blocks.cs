@@ -40,18 +40,18 @@ namespace Siemens.Simit.Generated
         }
         
         private unsafe void Reset0(ref ControlSystemResult result, ref string errormessage) {
-            fixed (double* pinned_run_aIn_466_0 = &this.aIn[0][0], pinned_run_aIn_466_1 = &this.aIn[1][0]){
-                this.aInPtr[0] = pinned_run_aIn_466_0;
-                this.aInPtr[1] = pinned_run_aIn_466_1;
-                fixed (bool* pinned_run_bIn_560_0 = &this.bIn[0][0], pinned_run_bIn_560_1 = &this.bIn[1][0]){
-                    this.bInPtr[0] = pinned_run_bIn_560_0;
-                    this.bInPtr[1] = pinned_run_bIn_560_1;
-                    fixed (double* pinned_run_aOut_666_0 = &this.aOut[0][0], pinned_run_aOut_666_1 = &this.aOut[1][0]){
-                        this.aOutPtr[0] = pinned_run_aOut_666_0;
-                        this.aOutPtr[1] = pinned_run_aOut_666_1;
-                        fixed (bool* pinned_run_bOut_760_0 = &this.bOut[0][0], pinned_run_bOut_760_1 = &this.bOut[1][0]){
-                            this.bOutPtr[0] = pinned_run_bOut_760_0;
-                            this.bOutPtr[1] = pinned_run_bOut_760_1;
+            fixed (double* aInPtr0 = &this.aIn[0][0], aInPtr1 = &this.aIn[1][0]){
+                this.aInPtr[0] = aInPtr0;
+                this.aInPtr[1] = aInPtr1;
+                fixed (bool* bInPtr0 = &this.bIn[0][0], bInPtr1 = &this.bIn[1][0]){
+                    this.bInPtr[0] = bInPtr0;
+                    this.bInPtr[1] = bInPtr1;
+                    fixed (double* aOutPtr0 = &this.aOut[0][0], aOutPtr1 = &this.aOut[1][0]){
+                        this.aOutPtr[0] = aOutPtr0;
+                        this.aOutPtr[1] = aOutPtr1;
+                        fixed (bool* bOutPtr0 = &this.bOut[0][0], bOutPtr1 = &this.bOut[1][0]){
+                            this.bOutPtr[0] = bOutPtr0;
+                            this.bOutPtr[1] = bOutPtr1;
                             if (((double[])(this.aParam)) != null) {
                             }
                             if (((bool[])(this.bParam)) != null) {

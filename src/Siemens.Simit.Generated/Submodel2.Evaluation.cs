@@ -6,26 +6,26 @@ namespace Siemens.Simit.Generated
     {
         private unsafe void Init0(ref ControlSystemResult result, ref string errormessage)
         {
-            fixed (double* __aInPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.aIn[0][0])
-            fixed (double* __aInPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.aIn[1][0])
+            fixed (double* aInPtr0 = &this.aIn[0][0])
+            fixed (double* aInPtr1 = &this.aIn[1][0])
             {
-                this.aInPtr[0] = __aInPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                this.aInPtr[1] = __aInPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                fixed (bool* __bInPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.bIn[0][0])
-                fixed (bool* __bInPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.bIn[1][0])
+                this.aInPtr[0] = aInPtr0;
+                this.aInPtr[1] = aInPtr1;
+                fixed (bool* bInPtr0 = &this.bIn[0][0])
+                fixed (bool* bInPtr1 = &this.bIn[1][0])
                 {
-                    this.bInPtr[0] = __bInPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                    this.bInPtr[1] = __bInPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                    fixed (double* __aOutPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.aOut[0][0])
-                    fixed (double* aOutPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.aOut[1][0])
+                    this.bInPtr[0] = bInPtr0;
+                    this.bInPtr[1] = bInPtr1;
+                    fixed (double* aOutPtr0 = &this.aOut[0][0])
+                    fixed (double* aOutPtr1 = &this.aOut[1][0])
                     {
-                        this.aOutPtr[0] = __aOutPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                        this.aOutPtr[1] = aOutPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                        fixed (bool* bOutPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.bOut[0][0])
-                        fixed (bool* bOutPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.bOut[1][0])
+                        this.aOutPtr[0] = aOutPtr0;
+                        this.aOutPtr[1] = aOutPtr1;
+                        fixed (bool* bOutPtr0 = &this.bOut[0][0])
+                        fixed (bool* bOutPtr1 = &this.bOut[1][0])
                         {
-                            this.bOutPtr[0] = bOutPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                            this.bOutPtr[1] = bOutPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0;
+                            this.bOutPtr[0] = bOutPtr0;
+                            this.bOutPtr[1] = bOutPtr1;
                             fixed (double* aParam = this.aParam)
                             fixed (bool* bParam = this.bParam)
                             {
@@ -709,26 +709,26 @@ namespace Siemens.Simit.Generated
 
         private unsafe void Calculate0(ref ControlSystemResult result, ref string errormessage)
         {
-            fixed (double* __aInPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.aIn[0][0])
-            fixed (double* __aInPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.aIn[1][0])
+            fixed (double* aInPtr0 = &this.aIn[0][0])
+            fixed (double* aInPtr1 = &this.aIn[1][0])
             {
-                this.aInPtr[0] = __aInPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                this.aInPtr[1] = __aInPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                fixed (bool* __bInPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.bIn[0][0])
-                fixed (bool* __bInPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.bIn[1][0])
+                this.aInPtr[0] = aInPtr0;
+                this.aInPtr[1] = aInPtr1;
+                fixed (bool* bInPtr0 = &this.bIn[0][0])
+                fixed (bool* bInPtr1 = &this.bIn[1][0])
                 {
-                    this.bInPtr[0] = __bInPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                    this.bInPtr[1] = __bInPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                    fixed (double* __aOutPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.aOut[0][0])
-                    fixed (double* aOutPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.aOut[1][0])
+                    this.bInPtr[0] = bInPtr0;
+                    this.bInPtr[1] = bInPtr1;
+                    fixed (double* aOutPtr0 = &this.aOut[0][0])
+                    fixed (double* aOutPtr1 = &this.aOut[1][0])
                     {
-                        this.aOutPtr[0] = __aOutPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                        this.aOutPtr[1] = aOutPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                        fixed (bool* bOutPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.bOut[0][0])
-                        fixed (bool* bOutPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0 = &this.bOut[1][0])
+                        this.aOutPtr[0] = aOutPtr0;
+                        this.aOutPtr[1] = aOutPtr1;
+                        fixed (bool* bOutPtr0 = &this.bOut[0][0])
+                        fixed (bool* bOutPtr1 = &this.bOut[1][0])
                         {
-                            this.bOutPtr[0] = bOutPtr0xVLTG3HM5HJTR0AQRC2AIRM1HA0;
-                            this.bOutPtr[1] = bOutPtr1xVLTG3HM5HJTR0AQRC2AIRM1HA0;
+                            this.bOutPtr[0] = bOutPtr0;
+                            this.bOutPtr[1] = bOutPtr1;
                             fixed (double* aParam = this.aParam)
                             fixed (bool* bParam = this.bParam)
                             {
