@@ -52,33 +52,33 @@ namespace Siemens.Simit.Generated
                         fixed (bool* bOutPtr0 = &this.bOut[0][0], bOutPtr1 = &this.bOut[1][0]){
                             this.bOutPtr[0] = bOutPtr0;
                             this.bOutPtr[1] = bOutPtr1;
-                            if (((double[])(this.aParam)) != null) {
+                            if (this.aParam != null) {
                             }
-                            if (((bool[])(this.bParam)) != null) {
+                            if (this.bParam != null) {
                             }
-                            if (((long[])(this.iParam)) != null) {
+                            if (this.iParam != null) {
                             }
-                            if (((double[])(this.aDStateNew)) != null) {
+                            if (this.aDStateNew != null) {
                             }
-                            if (((bool[])(this.bDStateNew)) != null) {
+                            if (this.bDStateNew != null) {
                             }
-                            if (((long[])(this.iDStateNew)) != null) {
+                            if (this.iDStateNew != null) {
                             }
-                            if (((double[])(this.aDStateOld)) != null) {
+                            if (this.aDStateOld != null) {
                             }
-                            if (((bool[])(this.bDStateOld)) != null) {
+                            if (this.bDStateOld != null) {
                             }
-                            if (((long[])(this.iDStateOld)) != null) {
+                            if (this.iDStateOld != null) {
                             }
-                            if (((double[])(this.aCStateNew)) != null) {
+                            if (this.aCStateNew != null) {
                             }
-                            if (((double[])(this.aCStateOld)) != null) {
+                            if (this.aCStateOld != null) {
                             }
-                            if (((double[])(this.aLocal)) != null) {
+                            if (this.aLocal != null) {
                             }
-                            if (((bool[])(this.bLocal)) != null) {
+                            if (this.bLocal != null) {
                             }
-                            if (((long[])(this.iLocal)) != null) {
+                            if (this.iLocal != null) {
                             }
                         }
                     }
