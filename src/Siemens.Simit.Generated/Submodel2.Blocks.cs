@@ -423,7 +423,7 @@ namespace Siemens.Simit.Generated
         private unsafe void a_02hipv_1vh6v5kuBLOCK20(int _cid, bool* _az_obj_v, double* _az_obj_p, double* _az_obj_id, double* appearance, double* OUT__out_offs, double* OUT__out_id, double* IN__in_offs, bool* V_S, bool* V_R, bool* V_W, bool* SENSOR, bool* DETEKTOR, bool* COLOR, double* z_obj_p, double Length, long MaxObjects, bool* z_obj_v, double* z_obj_id, double IN__out_offs, double IN__out_id, double SPEED, double _ta, double OUT__in_offs, double SensorPosition, double DetektorPosition, double ColorPosition)
         {
             int e;
-            int t12;
+            int lastObj;
             double objLength = 55;
             if ((*z_obj_p > Length)) {
                 for (e = 1; (e < MaxObjects); e = (e + 1)) {
@@ -433,15 +433,15 @@ namespace Siemens.Simit.Generated
                 }
                 _az_obj_v[(MaxObjects - 1)] = false;
             }
-            t12 = -1;
+            lastObj = -1;
             for (e = 0; (e < MaxObjects); e = (e + 1)) {
                 if ((*(sbyte*)((_az_obj_v + e)) != 0)) {
-                    t12 = e;
+                    lastObj = e;
                 }
             }
             if ((IN__out_offs > (objLength / 2))) {
-                if (((t12 < 0) 
-                            || (_az_obj_p[t12] > (objLength / 2)))) {
+                if (((lastObj < 0) 
+                            || (_az_obj_p[lastObj] > (objLength / 2)))) {
                     for (e = 0; (e < MaxObjects); e = (e + 1)) {
                         if ((*(sbyte*)((_az_obj_v + e)) == 0)) {
                             _az_obj_v[e] = true;
@@ -474,13 +474,13 @@ namespace Siemens.Simit.Generated
                     }
                 }
             }
-            t12 = -1;
+            lastObj = -1;
             for (e = 0; (e < MaxObjects); e = (e + 1)) {
                 if ((*(sbyte*)((_az_obj_v + e)) != 0)) {
-                    t12 = e;
+                    lastObj = e;
                 }
             }
-            if ((t12 >= 0)) {
+            if ((lastObj >= 0)) {
                 *appearance = 1;
             }
             else {
@@ -488,9 +488,9 @@ namespace Siemens.Simit.Generated
             }
             *OUT__out_offs = ((*_az_obj_p - Length) + (objLength / 2));
             *OUT__out_id = *_az_obj_id;
-            if ((t12 >= 0)) {
+            if ((lastObj >= 0)) {
                 *IN__in_offs = ((objLength / 2) 
-                            - _az_obj_p[t12]);
+                            - _az_obj_p[lastObj]);
             }
             else {
                 *IN__in_offs = (-Length);
@@ -562,7 +562,7 @@ namespace Siemens.Simit.Generated
         private unsafe void a_02hipv_1vh4xl5cBLOCK20(int _cid, bool* _az_obj_v, double* _az_obj_p, double* _az_obj_id, double* appearance, double* OUT__out_offs, double* OUT__out_id, double* IN__in_offs, bool* V_S, bool* V_R, bool* V_W, bool* SENSOR, bool STOPP, double* z_obj_p, long MaxObjects, bool* z_obj_v, double* z_obj_id, double IN__out_offs, double IN__out_id, double SPEED, double _ta, double OUT__in_offs, double SensorPosition)
         {
             int e;
-            int t12;
+            int lastObj;
             int stauposition;
             double conveyorLength = 135;
             double objLength = 55;
@@ -580,15 +580,15 @@ namespace Siemens.Simit.Generated
                 }
                 _az_obj_v[(MaxObjects - 1)] = false;
             }
-            t12 = -1;
+            lastObj = -1;
             for (e = 0; (e < MaxObjects); e = (e + 1)) {
                 if ((*(sbyte*)((_az_obj_v + e)) != 0)) {
-                    t12 = e;
+                    lastObj = e;
                 }
             }
             if ((IN__out_offs > (objLength / 2))) {
-                if (((t12 < 0) 
-                            || (_az_obj_p[t12] > (objLength / 2)))) {
+                if (((lastObj < 0) 
+                            || (_az_obj_p[lastObj] > (objLength / 2)))) {
                     for (e = 0; (e < MaxObjects); e = (e + 1)) {
                         if ((*(sbyte*)((_az_obj_v + e)) == 0)) {
                             _az_obj_v[e] = true;
@@ -633,13 +633,13 @@ namespace Siemens.Simit.Generated
                     }
                 }
             }
-            t12 = -1;
+            lastObj = -1;
             for (e = 0; (e < MaxObjects); e = (e + 1)) {
                 if ((*(sbyte*)((_az_obj_v + e)) != 0)) {
-                    t12 = e;
+                    lastObj = e;
                 }
             }
-            if ((t12 >= 0)) {
+            if ((lastObj >= 0)) {
                 *appearance = 1;
             }
             else {
@@ -648,9 +648,9 @@ namespace Siemens.Simit.Generated
             *OUT__out_offs = ((*_az_obj_p - conveyorLength) 
                         + (objLength / 2));
             *OUT__out_id = *_az_obj_id;
-            if ((t12 >= 0)) {
+            if ((lastObj >= 0)) {
                 *IN__in_offs = ((objLength / 2) 
-                            - _az_obj_p[t12]);
+                            - _az_obj_p[lastObj]);
             }
             else {
                 *IN__in_offs = (-conveyorLength);
